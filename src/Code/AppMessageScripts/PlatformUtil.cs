@@ -87,7 +87,7 @@ public class PlatformUtil
 
     public void OnStarAppraise()
     {
-
+        _jobj.Call("starAppraise");
     }
 
 }
