@@ -78,9 +78,9 @@ public class PlatformUtil
     /// </summary>
     public void OnNativeShare(string _content,Texture2D _texture2D)
     {
-        byte[] jpg = _texture2D.EncodeToPNG();
+        byte[] png = _texture2D.EncodeToPNG();
         var _path = Application.persistentDataPath + "/" + "ZombieRush.png";
-        File.WriteAllBytes(_path, jpg);
+        File.WriteAllBytes(_path, png);
 
         _jobj.Call("nativeShare", _content, _path);
     }
