@@ -5,7 +5,7 @@ public class Example
     public static void Main()
     {
         var util = PlatformUtil.Instance();
-        util.OnBuyGoogs("gold_100");
+        util.OnBuyGoods("gold_100");
         util.OnShowToast();
         util.OnShowElect(0, 0, 320, 50);
         util.OnCloseElect();

@@ -28,7 +28,7 @@ public class PlatformUtil
         return _instance;
     }
 
-    public void OnBuyGoogs(string _id)
+    public void OnBuyGoods(string _id)
     {
         Debug.Log(_id);
         _jobj.Call("onBuyGoods", _id);
